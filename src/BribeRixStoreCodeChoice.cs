@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Duzon.Common.BpControls;
 using Duzon.Common.Forms;
 using Duzon.Common.Forms.Help;
+using CommonDialog = Duzon.Common.Forms.CommonDialog;
 
 namespace master
 {

@@ -6,6 +6,7 @@ using Duzon.Common.BpControls;
 using Duzon.BizOn.Erpu.ConnectLib;
 using Duzon.BizOn.Erpu.Security;
 using Duzon.BizOn.Erpu.Util;
+using CommonDialog = Duzon.Common.Forms.CommonDialog;
 
 namespace master
 {
