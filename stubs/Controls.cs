@@ -268,7 +268,7 @@ namespace Duzon.Common.BpControls
         public HelpID HelpID { get; set; }
         public bool IsCodeValueToUpper { get; set; }
         public Color ItemBackColor { get; set; }
-        public new Duzon.Common.Forms.Help.ReadOnly ReadOnly { get; set; }
+        public Duzon.Common.Forms.Help.ReadOnly ReadOnly { get; set; }
         public ResultMode ResultMode { get; set; }
         public bool SearchCode { get; set; }
         public int SelectCount { get; set; }

@@ -69,7 +69,9 @@ namespace Duzon.BizOn.Erpu.ConnectLib
                     command.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);
                 DataTable table = new DataTable();
                 using (NpgsqlDataReader reader = command.ExecuteReader())
-                    table.Load(reader);
+                    if (Enumerable.Range(0, reader.FieldCount).All(i => reader.GetFieldType(i) != typeof(DBNull)))
+                        table.Load(reader); // a procedure without a result returns one void column
+
                 foreach (DataColumn column in table.Columns)
                     column.ColumnName = column.ColumnName.ToUpperInvariant();
                 return table;

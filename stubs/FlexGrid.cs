@@ -107,7 +107,7 @@ namespace Dass.FlexGrid
         public AllowFreezingEnum AllowFreezing { get; set; }
         public AllowResizingEnum AllowResizing { get; set; }
         public AllowSortingEnum AllowSorting { get; set; }
-        public new bool AutoResize { get; set; }
+        public bool AutoResize { get; set; }
         public string ColumnInfo { get; set; }
         public DrawModeEnum DrawMode { get; set; }
         public bool EnabledHeaderCheck { get; set; }

@@ -11,7 +11,7 @@ namespace master.Tests
         private static void MasterUser(string db, string password, string crypto)
         {
             PageOpenTests.Sample(db);
-            Db.Exec(db, "INSERT INTO MA_USER VALUES ('MASTER', 'MASTER', @p0, @p1)", password, crypto);
+            Db.Exec(db, "UPDATE MA_USER SET PASS_WORD = @p0, YN_CRYPTO = @p1", password, crypto);
         }
 
         /// <summary>Types the text, confirms with the button (or Enter), and notes the dialog's message.</summary>
