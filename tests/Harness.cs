@@ -158,12 +158,16 @@ namespace master.Tests
             Form last = null;
             Timer timer = new Timer { Interval = 50 };
             List<string> unexpected = new List<string>();
+            bool busy = false;
             timer.Tick += delegate
             {
+                if (busy) return;
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.IsDisposed);
                 if (top == null) { waiting = DateTime.Now; return; }
                 if (top != last) { last = top; waiting = DateTime.Now; }
-                if (steps.Count > 0 && steps.Peek()(top)) { steps.Dequeue(); waiting = DateTime.Now; last = null; return; }
+                busy = true;
+                try { if (steps.Count > 0 && steps.Peek()(top)) { steps.Dequeue(); waiting = DateTime.Now; last = null; return; } }
+                finally { busy = false; }
                 if ((DateTime.Now - waiting).TotalSeconds < 5) return;
                 unexpected.Add(top.GetType().Name + ": " + string.Join(" / ", All(top).OfType<Label>().Select(l => l.Text)));
                 top.DialogResult = DialogResult.Cancel;
