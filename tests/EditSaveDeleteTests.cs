@@ -9,14 +9,14 @@ namespace master.Tests
     {
         private static void Type(Page page, string name, string text) { page.Get<System.Windows.Forms.TextBox>(name).Text = text; }
 
-        private static Dialogs Save(Page page, Dialogs dialogs)
+        internal static Dialogs Save(Page page, Dialogs dialogs)
         {
             dialogs.Run(() => page.ToolBar("Save"));
             return dialogs;
         }
 
         /// <summary>Adds a row on P_MA_COMPANY (MASTER password) and fills what the save requires.</summary>
-        private static void AddCompany(Page page, string code)
+        internal static void AddCompany(Page page, string code)
         {
             new Dialogs().Password().Run(() => page.ToolBar("Add"));
             Type(page, "txtCompanyCode", code);
