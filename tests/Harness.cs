@@ -117,9 +117,9 @@ namespace master.Tests
         public readonly List<string> Messages = new List<string>();
 
         /// <summary>A step for the next modal window of type T.</summary>
-        public Dialogs On<T>(Action<T> act) where T : Form
+        public Dialogs On<T>(Action<T> act, Func<T, bool> match = null) where T : Form
         {
-            steps.Enqueue(form => { if (!(form is T)) return false; act((T)form); return true; });
+            steps.Enqueue(form => { if (!(form is T) || (match != null && !match((T)form))) return false; act((T)form); return true; });
             return this;
         }
 
