@@ -170,7 +170,6 @@ namespace Duzon.Common.Controls
 
         public DateTime Value
         {
-            get { DateTime date; return DateTime.TryParseExact(ClipText, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : default(DateTime); }
             set { ClipText = value == default(DateTime) ? string.Empty : value.ToString("yyyyMMdd"); }
         }
     }

@@ -24,12 +24,7 @@ namespace C1.Win.C1FlexGrid
 
     public delegate void RangeEventHandler(object sender, RangeEventArgs e);
 
-    public class RangeEventArgs : EventArgs
-    {
-        public RangeEventArgs(int oldRow, int newRow) { OldRow = oldRow; NewRow = newRow; }
-        public int OldRow { get; private set; }
-        public int NewRow { get; private set; }
-    }
+    public class RangeEventArgs : EventArgs { }
 }
 
 namespace Dass.FlexGrid
@@ -186,11 +181,10 @@ namespace Dass.FlexGrid
         {
             if (newRow < Rows.Fixed || newRow >= Rows.Count) newRow = HasNormalRow ? Math.Max(Rows.Fixed, Math.Min(newRow, Rows.Count - 1)) : -1;
             if (newRow == row && !force) return;
-            int oldRow = row;
             row = newRow;
             SyncCurrentCell(row, Col);
             LoadControls();
-            if (AfterRowChange != null) AfterRowChange(this, new RangeEventArgs(oldRow, row));
+            if (AfterRowChange != null) AfterRowChange(this, new RangeEventArgs());
         }
 
         private void SyncCurrentCell(int gridRow, int gridCol)

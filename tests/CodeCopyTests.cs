@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using Duzon.Common.Controls;
-using Duzon.Common.Forms.Help;
 using Xunit;
 
 namespace master.Tests
@@ -17,18 +16,11 @@ namespace master.Tests
             Db.Exec(db, "INSERT INTO MA_BIZAREA VALUES ('1000', '1100', '강남점')");
         }
 
-        private static Dialogs ChooseTables(Dialogs dialogs, params string[] tables)
+        private static readonly string[] tables = { "[MA_BIZAREA]사업장", "[MA_CODEDTL]공통코드", "[MA_EMP]사원" };
+
+        private static Dialogs ChooseTables(Dialogs dialogs, params string[] chosen)
         {
-            return dialogs.On<HelpDialog>(help =>
-            {
-                Assert.Equal("그룹사 복사 대상 테이블", help.Text);
-                DataGridView grid = Dialogs.Find<DataGridView>(help, "grid");
-                Assert.Equal(new[] { "[MA_BIZAREA]사업장", "[MA_CODEDTL]공통코드", "[MA_EMP]사원" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray());
-                grid.ClearSelection();
-                foreach (DataGridViewRow row in grid.Rows)
-                    row.Selected = tables.Any(t => row.Cells[0].Value.ToString().StartsWith("[" + t + "]"));
-                Dialogs.Press(help, "확인");
-            });
+            return dialogs.Help(chosen, tables, "그룹사 복사 대상 테이블");
         }
 
         [Fact]
@@ -39,7 +31,7 @@ namespace master.Tests
                 Assert.True(page.Get<RoundedButton>("btnCodeCopy").Visible);
                 EditSaveDeleteTests.AddCompany(page, "3000");
                 EditSaveDeleteTests.Save(page, new Dialogs().Message("예").Message());
-                Dialogs dialogs = ChooseTables(new Dialogs().Password(), "MA_EMP", "MA_BIZAREA").Message("예");
+                Dialogs dialogs = ChooseTables(new Dialogs().Password(), "[MA_EMP]사원", "[MA_BIZAREA]사업장").Message("예");
                 dialogs.Run(() => page.Click("btnCodeCopy"));
                 Assert.Equal("기초 코드 복사 작업이 완료되었습니다.\n그룹사 관리 대상 회사코드로 등록하시겠습니까?", dialogs.Messages.Single().Replace("\r", ""));
                 Assert.Equal(2L, Db.Scalar(page.Db, "SELECT COUNT(*) FROM MA_EMP WHERE CD_COMPANY = '3000'"));
@@ -47,7 +39,7 @@ namespace master.Tests
                 Assert.Equal(0L, Db.Scalar(page.Db, "SELECT COUNT(*) FROM MA_CODEDTL WHERE CD_COMPANY = '3000'"));
                 Assert.Equal("Y", Db.Scalar(page.Db, "SELECT YN_AFFILIATE FROM MA_COMPANY WHERE CD_COMPANY = '3000'"));
 
-                ChooseTables(new Dialogs().Password(), "MA_CODEDTL").Message("아니오").Run(() => page.Click("btnCodeCopy"));
+                ChooseTables(new Dialogs().Password(), "[MA_CODEDTL]공통코드").Message("아니오").Run(() => page.Click("btnCodeCopy"));
                 Assert.Equal("N", Db.Scalar(page.Db, "SELECT YN_AFFILIATE FROM MA_COMPANY WHERE CD_COMPANY = '3000'"));
                 Assert.Equal(3L, Db.Scalar(page.Db, "SELECT COUNT(*) FROM MA_CODEDTL WHERE CD_COMPANY = '3000' AND CD_FIELD = 'HR_ET00029'"));
             }
@@ -58,7 +50,7 @@ namespace master.Tests
         {
             using (Page page = new Page(Holding, null, "IsManagement=true"))
             {
-                Dialogs dialogs = ChooseTables(new Dialogs().Password(), "MA_EMP").Message();
+                Dialogs dialogs = ChooseTables(new Dialogs().Password(), "[MA_EMP]사원").Message();
                 dialogs.Run(() => page.Click("btnCodeCopy"));
                 Assert.Equal(new[] { "그룹사 자신에게는 복사할 수 없습니다." }, dialogs.Messages);
                 Assert.Equal(System.DBNull.Value, Db.Scalar(page.Db, "SELECT YN_AFFILIATE FROM MA_COMPANY WHERE CD_COMPANY = '1000'"));

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Duzon.Common.BpControls;
 using Duzon.Common.Controls;
 using Duzon.Common.Forms;
-using Duzon.Common.Forms.Help;
 using Xunit;
 
 namespace master.Tests
@@ -29,31 +28,18 @@ namespace master.Tests
             Page.Pump();
         }
 
-        private static Dialogs Choose(Dialogs dialogs, string code, string[] listed = null)
-        {
-            return dialogs.On<HelpDialog>(help =>
-            {
-                Assert.True(BasicInfo.ActiveDialog);
-                DataGridView grid = Dialogs.Find<DataGridView>(help, "grid");
-                if (listed != null) Assert.Equal(listed, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray());
-                grid.ClearSelection();
-                grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == code).Selected = true;
-                Dialogs.Press(help, "확인");
-            });
-        }
-
         [Fact]
         public void PostcodeHelpFillsPostcodeAndAddressFromTheButtonOrF3()
         {
             using (Page page = new Page(Seed, null))
             {
-                Choose(new Dialogs(), "612020", new[] { "135080", "612020" }).Run(() => page.Click("button2"));
+                new Dialogs().Help(new[] { "612020" }, new[] { "135080", "612020" }).Run(() => page.Click("button2"));
                 Assert.Equal("612020", page.Get<MaskedEditBox>("txt본점우편번호").Text);
                 Assert.Equal("부산광역시 해운대구 우동", page.Get<TextBoxExt>("txtAddress1C").Text);
                 Assert.Equal("부산광역시 해운대구 우동", page.Grid["ADS_H"]);
                 Assert.False(BasicInfo.ActiveDialog);
 
-                Choose(new Dialogs(), "135080").Run(() => Raise(page.Get<MaskedEditBox>("txt자택우편번호"), "OnKeyDown", new KeyEventArgs(Keys.F3)));
+                new Dialogs().Help(new[] { "135080" }).Run(() => Raise(page.Get<MaskedEditBox>("txt자택우편번호"), "OnKeyDown", new KeyEventArgs(Keys.F3)));
                 Assert.Equal("135080", page.Grid["ADS_NO1"]);
                 Assert.Equal("서울특별시 강남구 역삼동", page.Get<TextBoxExt>("txtAddress1H").Text);
             }
@@ -142,7 +128,7 @@ namespace master.Tests
             using (Page page = new Page(Seed, null))
             {
                 BpCodeTextBox ceo = page.Get<BpCodeTextBox>("bpc대표자");
-                Choose(new Dialogs(), "E002", new[] { "E001", "E002" }).Run(() => StarterDataTests.Query(ceo));
+                new Dialogs().Help(new[] { "E002" }, new[] { "E001", "E002" }).Run(() => StarterDataTests.Query(ceo));
                 Assert.Equal("E002", page.Grid["CD_CEO"]);
                 Assert.Equal("박과장", page.Grid["NM_CEO"]);
                 Assert.Equal("박과장", page.Get<TextBoxExt>("txtNmCeo").Text);
@@ -163,14 +149,14 @@ namespace master.Tests
         {
             using (Page page = new Page(Seed, null, "ServerKey=NICE"))
             {
-                Choose(new Dialogs(), "G02", new[] { "G01", "G02" }).Run(() => StarterDataTests.Query(page.Get<BpCodeTextBox>("bpc법인유형")));
+                new Dialogs().Help(new[] { "G02" }, new[] { "G01", "G02" }).Run(() => StarterDataTests.Query(page.Get<BpCodeTextBox>("bpc법인유형")));
                 Assert.Equal("G02", page.Grid["CD_GUN"]);
                 Assert.Equal("유한회사", page.Grid["NM_GUN"]);
 
                 BpCodeTextBox groupware = page.Get<BpCodeTextBox>("bpctbGroupWare");
                 Assert.True(groupware.Visible);
                 Assert.True(page.Get<LabelExt>("lblGroupWare").Visible);
-                Choose(new Dialogs(), "GW1", new[] { "GW1" }).Run(() => StarterDataTests.Query(groupware));
+                new Dialogs().Help(new[] { "GW1" }, new[] { "GW1" }).Run(() => StarterDataTests.Query(groupware));
                 Assert.Equal("GW1", page.Grid["CD_GROUPWARE"]);
             }
             using (Page page = new Page(Seed, null))

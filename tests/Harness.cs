@@ -135,6 +135,21 @@ namespace master.Tests
             return On<SecurityAuthentication>(form => { Find<TextBox>(form, "txtConfirmPass").Text = password; Press(form, "확인"); });
         }
 
+        /// <summary>In the next help window: checks the listed codes and title, chooses the rows of the codes and presses 확인.</summary>
+        public Dialogs Help(string[] codes, string[] listed = null, string title = null)
+        {
+            return On<Duzon.Common.Forms.Help.HelpDialog>(help =>
+            {
+                Assert.True(BasicInfo.ActiveDialog);
+                if (title != null) Assert.Equal(title, help.Text);
+                DataGridView grid = Find<DataGridView>(help, "grid");
+                if (listed != null) Assert.Equal(listed, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray());
+                grid.ClearSelection();
+                foreach (DataGridViewRow row in grid.Rows) row.Selected = codes.Contains(row.Cells[0].Value.ToString());
+                Press(help, "확인");
+            });
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control { return (T)parent.Controls.Find(name, true).Single(); }
 
         public static void Press(Control parent, string text)

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Duzon.Common.BpControls;
 using Duzon.Common.Controls;
-using Duzon.Common.Forms.Help;
 using Xunit;
 
 namespace master.Tests
@@ -62,19 +61,6 @@ namespace master.Tests
             }
         }
 
-        internal static void Lookup(Dialogs dialogs, BpCodeTextBox box, string code, string[] listed = null)
-        {
-            dialogs.On<HelpDialog>(help =>
-            {
-                DataGridView grid = Dialogs.Find<DataGridView>(help, "grid");
-                DataGridViewRow[] rows = grid.Rows.Cast<DataGridViewRow>().ToArray();
-                if (listed != null) Assert.Equal(listed, rows.Select(r => r.Cells[0].Value.ToString()).ToArray());
-                grid.ClearSelection();
-                rows.First(r => r.Cells[0].Value.ToString() == code).Selected = true;
-                Dialogs.Press(help, "확인");
-            });
-        }
-
         internal static void Query(BpCodeTextBox box) { box.Controls.OfType<Button>().Single().PerformClick(); }
 
         [Fact]
@@ -90,8 +76,8 @@ namespace master.Tests
                 {
                     BpCodeTextBox company = Dialogs.Find<BpCodeTextBox>(picker, "bpctbCompany"), bizArea = Dialogs.Find<BpCodeTextBox>(picker, "bpctbBizArea");
                     Dialogs inner = new Dialogs();
-                    Lookup(inner, company, "2000", new[] { "1000", "2000" });
-                    Lookup(inner, bizArea, "2200", new[] { "2100", "2200" });
+                    inner.Help(new[] { "2000" }, new[] { "1000", "2000" });
+                    inner.Help(new[] { "2200" }, new[] { "2100", "2200" });
                     inner.Run(() => { Query(company); Query(bizArea); });
                     Dialogs.Press(picker, "확인");
                 }).Message();
@@ -112,7 +98,7 @@ namespace master.Tests
                 {
                     BpCodeTextBox company = Dialogs.Find<BpCodeTextBox>(picker, "bpctbCompany"), bizArea = Dialogs.Find<BpCodeTextBox>(picker, "bpctbBizArea");
                     inner.Run(() => { Query(bizArea); Dialogs.Press(picker, "확인"); });
-                    Lookup(inner, company, "1000");
+                    inner.Help(new[] { "1000" });
                     inner.Message();
                     inner.Run(() => { Query(company); Dialogs.Press(picker, "확인"); });
                     Dialogs.Press(picker, "취소");
