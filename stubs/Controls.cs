@@ -46,6 +46,13 @@ namespace Duzon.Common.Controls
         public bool UseKeyEnter { get; set; }
         public bool UseKeyF3 { get; set; }
 
+        // Text set by code clears Modified, as on the framework; only typing sets it.
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = value; Modified = false; }
+        }
+
         // Enter reaches the KeyDown handlers instead of being taken as a dialog key.
         protected override bool IsInputKey(Keys keyData)
         {
@@ -196,6 +203,9 @@ namespace Duzon.Common.Controls
         public bool ShowCheckBox { get; set; }
         public bool UseKeyEnter { get; set; }
         public bool UseKeyF3 { get; set; }
+
+        // Not applied: as on the framework, a list drawn normally sizes its items by the font.
+        public new int ItemHeight { get; set; }
     }
 
     public class RadioButtonExt : RadioButton, ISupportInitialize

@@ -164,6 +164,7 @@ namespace Duzon.Common.Forms
             window = new Form { Name = "MsgControl", Text = string.Empty, FormBorderStyle = FormBorderStyle.FixedToolWindow, ClientSize = new Size(300, 60), StartPosition = FormStartPosition.CenterScreen, TopMost = true };
             window.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
             window.Show();
+            Application.DoEvents();
             window.Refresh();
         }
 

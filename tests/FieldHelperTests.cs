@@ -141,6 +141,12 @@ namespace master.Tests
                 Assert.Equal(DBNull.Value, page.Grid["CD_CEO"]);
                 Assert.Equal("최사장", page.Grid["NM_CEO"]);
                 Assert.Equal(string.Empty, ceo.CodeValue);
+
+                // A chosen CEO keeps its code when the name box is left without typing.
+                new Dialogs().Help(new[] { "E001" }, new[] { "E001", "E002" }).Run(() => StarterDataTests.Query(ceo));
+                Raise(name, "OnValidated", EventArgs.Empty);
+                Assert.Equal("E001", page.Grid["CD_CEO"]);
+                Assert.Equal("김대표", page.Grid["NM_CEO"]);
             }
         }
 
