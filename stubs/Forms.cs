@@ -192,8 +192,6 @@ namespace Duzon.Common.Forms
             { "MA_M001", "{0}에 {1}은(는) 사용할 수 없습니다." },
         };
 
-        public readonly Label Message;
-
         public MessageForm(string message, bool question)
         {
             Text = "메시지";
@@ -201,8 +199,7 @@ namespace Duzon.Common.Forms
             StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(360, 120);
             TopMost = true;
-            Message = new Label { Text = message, Location = new Point(12, 12), Size = new Size(336, 64) };
-            Controls.Add(Message);
+            Controls.Add(new Label { Text = message, Location = new Point(12, 12), Size = new Size(336, 64) });
             string[] buttons = question ? new[] { "예", "아니오" } : new[] { "확인" };
             for (int i = 0; i < buttons.Length; i++)
             {

@@ -126,7 +126,7 @@ namespace master.Tests
         /// <summary>Reads the next message and presses its button ("확인", "예" or "아니오").</summary>
         public Dialogs Message(string button = "확인")
         {
-            return On<MessageForm>(form => { Messages.Add(form.Message.Text); Press(form, button); });
+            return On<MessageForm>(form => { Messages.Add(form.Controls.OfType<Label>().Single().Text); Press(form, button); });
         }
 
         /// <summary>Types the password into the MASTER password dialog and presses 확인.</summary>
