@@ -99,11 +99,14 @@ namespace master
                 // loading fails.
                 txtFilePath.Text = ofd.FileName;
 
-                FileStream fs = new FileStream(ofd.FileName, FileMode.Open, FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs);
-                // The whole file is read into memory. Convert.ToInt32 throws OverflowException for
-                // a file longer than int.MaxValue bytes, and the catch below reports it.
-                Byte[] imageBytes = br.ReadBytes(Convert.ToInt32(fs.Length));
+                Byte[] imageBytes;
+                using (FileStream fs = new FileStream(ofd.FileName, FileMode.Open, FileAccess.Read))
+                {
+                    BinaryReader br = new BinaryReader(fs);
+                    // The whole file is read into memory. Convert.ToInt32 throws OverflowException for
+                    // a file longer than int.MaxValue bytes, and the catch below reports it.
+                    imageBytes = br.ReadBytes(Convert.ToInt32(fs.Length));
+                }
                 int ubImageBytes = imageBytes.GetUpperBound(0);
                 // ubImageBytes + 1 is the array length. For an empty file the upper bound is -1,
                 // the count is 0, and Image.FromStream then throws ArgumentException, which is
@@ -127,7 +130,6 @@ namespace master
                 Process process = new Process();
                 process.StartInfo = processStartInfo;
                 process.Start();
-                process.WaitForExit();
             }
             catch (Exception ex)
             {
@@ -144,7 +146,6 @@ namespace master
                 Process process = new Process();
                 process.StartInfo = processStartInfo;
                 process.Start();
-                process.WaitForExit();
             }
             catch (Exception ex)
             {
@@ -288,6 +289,8 @@ namespace master
                 else
                 {
                     // 파일 체크 후 없을 경우 정보처리 폴더 하위에서 불러 옴 (후에 exe 폴더에도 다운)
+                    // The previous row's stamp is cleared until the download brings this one.
+                    picPreview.Image = null;
                     WebClient wc = new WebClient();
                     Uri uri = new Uri(string.Format("{0}/shared/browser/{1}", Global.MainFrame.HostURL, fileName));
                     // The local path is passed as the user state so the completion handler knows
@@ -305,11 +308,20 @@ namespace master
 
         private void OnDownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            // A failed download leaves the preview as it was.
-            if (e.Error == null)
+            ((WebClient)sender).Dispose();
+            try
             {
-                string localPath = e.UserState.ToString();
-                this.SetPictureBox(localPath);
+                // A failed download leaves the preview empty.
+                if (e.Error == null)
+                {
+                    string localPath = e.UserState.ToString();
+                    this.SetPictureBox(localPath);
+                }
+            }
+            catch (Exception)
+            {
+                // A downloaded file that is not an image only clears the preview, as on a row change.
+                picPreview.Image = null;
             }
         }
 
@@ -718,6 +730,7 @@ namespace master
 
             //now draw the image
             graphic.DrawImage(image, posX, posY, newWidth, newHeight);
+            graphic.Dispose();
 
             ImageCodecInfo[] info = ImageCodecInfo.GetImageEncoders();
             EncoderParameters encoderParameters = new EncoderParameters(1);
@@ -728,6 +741,7 @@ namespace master
             // of the installed list, not by the Quality parameter, so changing this index changes
             // the output format.
             bmp.Save(memStream, info[1], encoderParameters);
+            bmp.Dispose();
 
             // bmp as Jpeg
             return Image.FromStream(memStream);

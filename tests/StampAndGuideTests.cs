@@ -75,14 +75,20 @@ namespace master.Tests
         public void TheRowsStampShowsFromTheProgramFolderOrIsDownloadedFromTheHostFirst()
         {
             string local = Path.Combine(Application.StartupPath, "1000_STAMP.bmp"), downloaded = Path.Combine(Application.StartupPath, "2000_STAMP.bmp");
-            string host = Path.Combine(Path.GetTempPath(), "stamp-host");
+            string host = Path.Combine(Path.GetTempPath(), "stamp-host"), none = Path.Combine(Application.StartupPath, "_STAMP.bmp");
             Bitmap(local, Color.Red);
             Bitmap(Path.Combine(host, "shared", "browser", "2000_STAMP.bmp"), Color.Green);
             File.Delete(downloaded);
+            File.Delete(none);
             try
             {
-                using (Page page = new Page(PageOpenTests.Sample, null))
+                using (Page page = new Page(PageOpenTests.Sample, null, "PageID=P_MA_COMPANY_CA", "HostURL=file://" + host))
+                {
                     Assert.True(Near(((Bitmap)page.Get<PictureBox>("picPreview").Image).GetPixel(48, 40), Color.Red));
+                    // A new row has no stamp here or on the host: the previous company's stamp goes.
+                    page.ToolBar("Add");
+                    Assert.Null(page.Get<PictureBox>("picPreview").Image);
+                }
                 using (Page page = new Page(PageOpenTests.Sample, null, "CompanyCode=2000", "HostURL=file://" + host))
                 {
                     PictureBox preview = page.Get<PictureBox>("picPreview");
@@ -95,19 +101,39 @@ namespace master.Tests
             {
                 File.Delete(local);
                 File.Delete(downloaded);
+                File.Delete(none);
             }
         }
 
         [Fact]
-        public void TheGuideButtonsHandTheGuidesAddressToTheBrowser()
+        public void TheGuideButtonsHandTheGuidesAddressToTheBrowserAndLeaveItOpen()
         {
-            string log = Path.Combine(Path.GetTempPath(), "iexplore-test.log");
+            string log = Path.Combine(Path.GetTempPath(), "iexplore-test.log"), folder = Path.Combine(Path.GetTempPath(), "iexplore-open");
+            string path = Environment.GetEnvironmentVariable("PATH");
             File.Delete(log);
             Environment.SetEnvironmentVariable("IEXPLORE_LOG", log);
-            using (Page page = new Page(PageOpenTests.Sample, null))
+            // A browser that stays open after it records the address.
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "IExplore.exe"), "#!/bin/sh\necho \"$*\" >> \"$IEXPLORE_LOG\"\nsleep 10\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(folder, "IExplore.exe")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            try
             {
-                page.Click("btn업종유형정보");
-                page.Click("btn회계계정정보");
+                using (Page page = new Page(PageOpenTests.Sample, null))
+                {
+                    string[] buttons = { "btn업종유형정보", "btn회계계정정보" };
+                    for (int b = 0; b < buttons.Length; b++)
+                    {
+                        DateTime start = DateTime.Now;
+                        page.Click(buttons[b]);
+                        Assert.True(DateTime.Now - start < TimeSpan.FromSeconds(5));
+                        for (int i = 0; i < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length <= b); i++) System.Threading.Thread.Sleep(50);
+                    }
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
             }
             Assert.Equal(new[] { "http://update.example/update/ERPU_PDFDOWN/COMPANY_A.pdf", "http://update.example/update/ERPU_PDFDOWN/COMPANY_B.pdf" }, File.ReadAllLines(log));
         }
