@@ -93,10 +93,10 @@ namespace master
             try
             {
                 // 유효성 체크
-                if (!IsCompanyEmpty)
+                if (!IsCompanyEntered)
                 {
                     // The lookup is cancelled until a company is chosen. The required-company
-                    // message has already been shown by IsCompanyEmpty.
+                    // message has already been shown by IsCompanyEntered.
                     e.QueryCancel = true;
                     return;
                 }
@@ -123,7 +123,7 @@ namespace master
                 // Each check shows a message and moves focus when its box is empty. && stops at
                 // the first failure, so an empty company skips the store check. btnOK has no
                 // DialogResult of its own, so the dialog stays open until both are filled.
-                if (IsCompanyEmpty && IsBizAreaEmpty)
+                if (IsCompanyEntered && IsBizAreaEntered)
                 {
                     DialogResult = DialogResult.OK;
                 }
@@ -136,17 +136,16 @@ namespace master
 
         #endregion # 이벤트 선언부 - OnCompanyBpCodeTextBoxQueryBefore(object sender, BpQueryArgs e), OnBizAreaBpCodeTextBoxQueryBefore(object sender, BpQueryArgs e), OnOKButtonClick(object sender, EventArgs e)
 
-        #region # 이벤트 주요 함수 모음 - IsCompanyEmpty, IsBizAreaEmpty
+        #region # 이벤트 주요 함수 모음 - IsCompanyEntered, IsBizAreaEntered
 
         /// <summary>
         /// 회사코드 입력 유무를 반환한다.
         /// </summary>
-        private bool IsCompanyEmpty
+        private bool IsCompanyEntered
         {
             get
             {
-                // Despite the name, true means a code is entered. Reading this property shows a
-                // message and moves focus when the box is empty.
+                // Reading this property shows a message and moves focus when the box is empty.
                 if (bpctbCompany.IsEmpty())
                 {
                     Global.MainFrame.ShowMessage(공통메세지._은_필수입력항목입니다, "회사");
@@ -162,11 +161,11 @@ namespace master
         /// <summary>
         /// 사업장(매장)코드 입력 유무를 반환한다.
         /// </summary>
-        private bool IsBizAreaEmpty
+        private bool IsBizAreaEntered
         {
             get
             {
-                // Same rule and side effects as IsCompanyEmpty, for the store box.
+                // Same rule and side effects as IsCompanyEntered, for the store box.
                 if (bpctbBizArea.IsEmpty())
                 {
                     Global.MainFrame.ShowMessage(공통메세지._은_필수입력항목입니다, "매장");
@@ -179,7 +178,7 @@ namespace master
             }
         }
 
-        #endregion # 이벤트 주요 함수 모음 - IsCompanyEmpty, IsBizAreaEmpty
+        #endregion # 이벤트 주요 함수 모음 - IsCompanyEntered, IsBizAreaEntered
 
         #region # 기타 함수 나열
 
