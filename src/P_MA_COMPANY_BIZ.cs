@@ -10,11 +10,10 @@ namespace master
     {
         internal DataTable Search()
         {
-            string t = "SP_MA_COMPANY_SELECT";
-            DataTable table;
+            string spName = "SP_MA_COMPANY_SELECT";
             // Only the company of the logged-in user is loaded.
-            object[] obj2 = new object[] { Global.MainFrame.LoginInfo.CompanyCode };
-            table = DataHelperManager.GetDataTable(t, obj2);
+            object[] parameters = new object[] { Global.MainFrame.LoginInfo.CompanyCode };
+            DataTable table = DataHelperManager.GetDataTable(spName, parameters);
             if (table != null)
             {
                 // DefaultValue only fills rows added to the table later. Rows already loaded keep
@@ -41,37 +40,34 @@ namespace master
 
         internal void CreateInitialIfrs(string companyCode)
         {
-            string t = "UP_CA_CREATE_INITIAL_COMPANY_I";
-            object[] obj2 = new object[2];
-            obj2[0] = companyCode;
-            object[] parameters = obj2;
+            string spName = "UP_CA_CREATE_INITIAL_COMPANY_I";
+            object[] parameters = new object[2];
+            parameters[0] = companyCode;
             parameters[1] = Global.MainFrame.GetStringDetailToday;
-            DataHelperManager.ExecuteNonQuery(t, parameters);
+            DataHelperManager.ExecuteNonQuery(spName, parameters);
         }
 
         internal void CreateInitial(string companyCode, string isDelete)
         {
-            string t = "UP_CM_CREATE_INITIAL_COMPANY_I";
-            object[] obj2 = new object[4];
-            obj2[0] = companyCode;
-            object[] parameters = obj2;
+            string spName = "UP_CM_CREATE_INITIAL_COMPANY_I";
+            object[] parameters = new object[4];
+            parameters[0] = companyCode;
             // This passes the current date-time string from the main frame, as CreateInitialIfrs
             // does.
             parameters[1] = Global.MainFrame.GetStringDetailToday;
             // isDelete is passed through unchanged as a string flag.
             parameters[2] = isDelete;
             parameters[3] = Global.MainFrame.LoginInfo.UserID;
-            DataHelperManager.ExecuteNonQuery(t, parameters);
+            DataHelperManager.ExecuteNonQuery(spName, parameters);
         }
 
         internal void CreateInitialFenbera(string companyCode, string bizAreaCode)
         {
-            string t = "UP_CM_Z_MAC_INITIAL_COMPANY_I";
-            object[] obj2 = new object[2];
-            obj2[0] = companyCode;
-            object[] parameters = obj2;
+            string spName = "UP_CM_Z_MAC_INITIAL_COMPANY_I";
+            object[] parameters = new object[2];
+            parameters[0] = companyCode;
             parameters[1] = bizAreaCode;
-            DataHelperManager.ExecuteNonQuery(t, parameters);
+            DataHelperManager.ExecuteNonQuery(spName, parameters);
         }
 
         internal void Save(DataTable dt)
@@ -86,25 +82,22 @@ namespace master
                 info.SpNameInsert = "SP_MA_COMPANY_INSERT";
                 // The insert and update lists differ only at the 27th name, ID_INSERT against
                 // ID_UPDATE. Keep both lists aligned when adding a column.
-                string[] textArray1 = new string[] { 
+                info.SpParamsInsert = new string[] { 
                     "CD_COMPANY", "NM_COMPANY", "EN_COMPANY", "COMPANY_GN", "FISCAL_YR", "FISCAL_SD", "FISCAL_ED", "NO_COMPANY", "NO_TEL", "NO_FAX", 
                     "ADS_NO", "ADS_H", "ADS_D", "NM_CEO", "NM_ENG", "NO_REGIST", "NO_TEL1", "ADS_NO1", "ADS1_H", "ADS1_D", 
                     "DT_OPEN", "DT_START", "NO_ALLPAY", "FG_CORP", "FG_LANG", "CD_GROUPWARE", "ID_INSERT", "FG_COMP", "FG_ACCT", "CD_CEO", 
                     "CD_GUN"
                  };
-                info.SpParamsInsert = textArray1;
                 info.SpNameUpdate = "SP_MA_COMPANY_UPDATE";
-                string[] textArray2 = new string[] { 
+                info.SpParamsUpdate = new string[] { 
                     "CD_COMPANY", "NM_COMPANY", "EN_COMPANY", "COMPANY_GN", "FISCAL_YR", "FISCAL_SD", "FISCAL_ED", "NO_COMPANY", "NO_TEL", "NO_FAX", 
                     "ADS_NO", "ADS_H", "ADS_D", "NM_CEO", "NM_ENG", "NO_REGIST", "NO_TEL1", "ADS_NO1", "ADS1_H", "ADS1_D", 
                     "DT_OPEN", "DT_START", "NO_ALLPAY", "FG_CORP", "FG_LANG", "CD_GROUPWARE", "ID_UPDATE", "FG_COMP", "FG_ACCT", "CD_CEO", 
                     "CD_GUN"
                  };
-                info.SpParamsUpdate = textArray2;
                 info.SpNameDelete = "SP_MA_COMPANY_DELETE";
                 // Deletes are keyed on CD_COMPANY alone.
-                string[] textArray3 = new string[] { "CD_COMPANY" };
-                info.SpParamsDelete = textArray3;
+                info.SpParamsDelete = new string[] { "CD_COMPANY" };
                 DataHelperManager.Save(info);
             }
         }
@@ -127,14 +120,14 @@ namespace master
         internal bool FoundationCodeCopy(string holdingCompany, string affiliateCompany, string multiCode, out object[] message)
         {
             string spName = "UP_MA_COMPANY_CODECOPY";
-            object[] obj2 = new object[4];
-            obj2[0] = holdingCompany;
-            obj2[1] = affiliateCompany;
-            obj2[2] = multiCode;
-            obj2[3] = Global.MainFrame.LoginInfo.UserID;
+            object[] parameters = new object[4];
+            parameters[0] = holdingCompany;
+            parameters[1] = affiliateCompany;
+            parameters[2] = multiCode;
+            parameters[3] = Global.MainFrame.LoginInfo.UserID;
             // This returns the helper's result flag, and the procedure's output comes back through
             // message. The fourth argument records which user ran the copy.
-            return DataHelperManager.ExecuteNonQuery(spName, obj2, out message);
+            return DataHelperManager.ExecuteNonQuery(spName, parameters, out message);
         }
 
         internal void RegisterAffiliateCompany(string affiliateCompany, string isAffiliate)
