@@ -45,8 +45,8 @@ namespace master
                 }
 
                 // 매점구분 선택
-                BribeRixStoreCodeChoice mdssc = new BribeRixStoreCodeChoice();
-                if (mdssc.ShowDialog() != DialogResult.OK)
+                BribeRixStoreCodeChoice storeCodeChoice = new BribeRixStoreCodeChoice();
+                if (storeCodeChoice.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
@@ -59,7 +59,7 @@ namespace master
                 MsgControl.ShowMsg(sb.ToString());
 
                 // 기초 데이터 생성
-                _biz.CreateInitialFenbera(forCompanyCode, mdssc.GetBizAreaCode);
+                _biz.CreateInitialFenbera(forCompanyCode, storeCodeChoice.GetBizAreaCode);
 
                 // The progress message is closed before the result is shown so it does not stay
                 // over the message box.
@@ -214,14 +214,12 @@ namespace master
 
         protected override bool SaveData()
         {
-            bool flag = Check();
-
-            if (!flag) return false;
+            if (!Check()) return false;
 
             // 체크 사항
             DataTable inserted = flex.GetChanges(DataRowState.Added);
             DataTable modified = flex.GetChanges(DataRowState.Modified);
-            DataTable deleted = null;
+            DataTable docu = null;
 
             if (modified != null && modified.Rows.Count > 0)
             {
@@ -237,14 +235,14 @@ namespace master
 
                     // The first cell of the first row is read as a count of existing entries. A
                     // null or empty result counts as no entries.
-                    deleted = _biz.SearchDocu(D.GetString(dr["CD_COMPANY"]));
+                    docu = _biz.SearchDocu(D.GetString(dr["CD_COMPANY"]));
 
-                    if (deleted == null || deleted.Rows.Count == 0) continue;
+                    if (docu == null || docu.Rows.Count == 0) continue;
 
 
                     // A single company with existing entries stops the whole save, so none of the
                     // changed rows are written.
-                    if (D.GetInt(deleted.Rows[0][0]) > 0)
+                    if (D.GetInt(docu.Rows[0][0]) > 0)
                     {
                         ShowMessage(D.GetString(dr["NM_COMPANY"]) + "[" + D.GetString(dr["CD_COMPANY"]) + "] 전표에 이미 입력한 계정이 있습니다.");
                         return false;
@@ -299,7 +297,7 @@ namespace master
                     wc.DownloadFileCompleted += new AsyncCompletedEventHandler(OnDownloadFileCompleted);
                 }                
             }
-            catch(Exception ex)
+            catch (Exception)
             {
                 // Any failure here only clears the preview and shows no message.
                 picPreview.Image = null;
@@ -626,31 +624,28 @@ namespace master
         /// <summary>Maskbox 앞에 있는 '#' 특수부호를 제거하는 역할</summary>        
         private void LanguageSettingChange()
         {
-            string str = string.Empty;
-            int length = 0;
-        
             // The Korean setting drops the masks and allows free text up to 20 and 6 characters.
             // Text is cleared in both branches, so changing the language discards the registration
             // numbers and postcodes already entered.
             if (System.Convert.ToInt32(this.cboFgLang.SelectedValue) == (int)Language.KO)
             {
-                this.txt법인등록번호.Mask = this.txt주민등록번호.Mask = this.txt본점우편번호.Mask = this.txt자택우편번호.Mask = str;
-                this.txt법인등록번호.Text = this.txt주민등록번호.Text = this.txt본점우편번호.Text = this.txt자택우편번호.Text = str;
+                this.txt법인등록번호.Mask = this.txt주민등록번호.Mask = this.txt본점우편번호.Mask = this.txt자택우편번호.Mask = string.Empty;
+                this.txt법인등록번호.Text = this.txt주민등록번호.Text = this.txt본점우편번호.Text = this.txt자택우편번호.Text = string.Empty;
 
-                this.txt법인등록번호.MaxLength = this.txt주민등록번호.MaxLength = length = 20;
-                this.txt본점우편번호.MaxLength = this.txt자택우편번호.MaxLength = length = 6;
+                this.txt법인등록번호.MaxLength = this.txt주민등록번호.MaxLength = 20;
+                this.txt본점우편번호.MaxLength = this.txt자택우편번호.MaxLength = 6;
             }
 
             else
             {
-                this.txt법인등록번호.Mask = this.txt주민등록번호.Mask = str = "######-#######";
-                this.txt본점우편번호.Mask = this.txt자택우편번호.Mask = str = "###-###";
-                this.txt법인등록번호.Text = this.txt주민등록번호.Text = str = "______-_______";
-                this.txt본점우편번호.Text = this.txt자택우편번호.Text = str = "___-___";
+                this.txt법인등록번호.Mask = this.txt주민등록번호.Mask = "######-#######";
+                this.txt본점우편번호.Mask = this.txt자택우편번호.Mask = "###-###";
+                this.txt법인등록번호.Text = this.txt주민등록번호.Text = "______-_______";
+                this.txt본점우편번호.Text = this.txt자택우편번호.Text = "___-___";
                 // 14 and 7 are the lengths of the masks "######-#######" and "###-###", separators
                 // included.
-                this.txt법인등록번호.MaxLength = this.txt주민등록번호.MaxLength = length = 14;
-                this.txt본점우편번호.MaxLength = this.txt자택우편번호.MaxLength = length = 7;
+                this.txt법인등록번호.MaxLength = this.txt주민등록번호.MaxLength = 14;
+                this.txt본점우편번호.MaxLength = this.txt자택우편번호.MaxLength = 7;
             }
         }
 
@@ -696,8 +691,8 @@ namespace master
 
             int canvasWidth = canvas.Size.Width;
             int canvasHeight = canvas.Size.Height;
-            int orginalWidth = image.Size.Width;
-            int orginalHeight = image.Size.Height;
+            int originalWidth = image.Size.Width;
+            int originalHeight = image.Size.Height;
 
             // 전용 bmp 포멧에 있는 이미지로 출력
             System.Drawing.Image bmp = new Bitmap(canvasWidth, canvasHeight);
@@ -709,14 +704,14 @@ namespace master
             graphic.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
 
             // Figure out the ratio
-            double ratioX = (double)canvasWidth / (double)orginalWidth;
-            double ratioY = (double)canvasHeight / (double)orginalHeight;
+            double ratioX = (double)canvasWidth / originalWidth;
+            double ratioY = (double)canvasHeight / originalHeight;
 
             // use whichever multiplier is smaller
             double ratio = ratioX < ratioY ? ratioX : ratioY;
 
-            int newHeight = System.Convert.ToInt32(orginalHeight * ratio);
-            int newWidth = System.Convert.ToInt32(orginalWidth * ratio);
+            int newHeight = System.Convert.ToInt32(originalHeight * ratio);
+            int newWidth = System.Convert.ToInt32(originalWidth * ratio);
 
             int posX = System.Convert.ToInt32((canvasWidth - (image.Width * ratio)) / 2);
             int posY = System.Convert.ToInt32((canvasHeight - (image.Height * ratio)) / 2);

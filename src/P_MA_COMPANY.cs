@@ -467,10 +467,7 @@ namespace master
 				// the server.
 				if (this.flex.RowState(this.flex.Row) != DataRowState.Added)
 				{
-					object p_data1 = this.flex[this.flex.Row, "CD_COMPANY"];
-					object p_data2 = string.Empty;
-
-					object[] p_vParam = new object[] { p_data1, p_data2 };
+					object[] p_vParam = new object[] { this.flex[this.flex.Row, "CD_COMPANY"], string.Empty };
 
 					object[] p_vReturn;
 					this._biz.DeleteBefore(p_vParam, out p_vReturn);
@@ -554,13 +551,13 @@ namespace master
 				MsgControl.ShowMsg(SbMessage.ToString());
 
 				// 기초코드 복사 실행
-				bool chkGlobalCompany = this._biz.FoundationCodeCopy(BusinessInfo.SysInfo.HoldingCompany, pstrCdCopyCompany, ret.QueryWhereIn_Pipe, out spRetData);
+				bool executed = this._biz.FoundationCodeCopy(BusinessInfo.SysInfo.HoldingCompany, pstrCdCopyCompany, ret.QueryWhereIn_Pipe, out spRetData);
 				// The progress message is closed before any following dialog, so it does not cover
 				// the question.
 				MsgControl.CloseMsg();
 
 				// When the copy call returns false, nothing is shown to the user.
-				if (chkGlobalCompany)
+				if (executed)
 				{
 					if (spRetData[0].Equals("success"))
 					{
@@ -605,11 +602,11 @@ namespace master
 		{
 			try
 			{
-				string	pstrCompanyCodes	= (this.flex["CD_COMPANY"]			?? string.Empty).ToString();
+				string	pstrCompanyCode	= (this.flex["CD_COMPANY"]			?? string.Empty).ToString();
 
-				this._biz.CreateInitialIfrs(pstrCompanyCodes);
+				this._biz.CreateInitialIfrs(pstrCompanyCode);
 
-				this.ShowMessage(string.Format("[{0}] 회사의 기초 데이터를 생성하였습니다.", pstrCompanyCodes));
+				this.ShowMessage(string.Format("[{0}] 회사의 기초 데이터를 생성하였습니다.", pstrCompanyCode));
 			}
 			catch(Exception ex)
 			{
@@ -630,9 +627,9 @@ namespace master
 						break;
 				}
 
-				string	pstrCompanyCodes	= (this.flex["CD_COMPANY"]			?? string.Empty).ToString();
+				string	pstrCompanyCode	= (this.flex["CD_COMPANY"]			?? string.Empty).ToString();
 				
-				if (this.ShowMessage(string.Format("[{0}] 회사에 대하여 기초 데이터를 생성하시겠습니까?", pstrCompanyCodes), "QY2") != DialogResult.Yes)
+				if (this.ShowMessage(string.Format("[{0}] 회사에 대하여 기초 데이터를 생성하시겠습니까?", pstrCompanyCode), "QY2") != DialogResult.Yes)
 					return;
 
 				// Only the first question can cancel. At this second question Yes passes "Y" to
@@ -646,7 +643,7 @@ namespace master
 					SbMessage.Append("잠시만 기다려 주세요...");
 
 					MsgControl.ShowMsg(SbMessage.ToString());
-					this._biz.CreateInitial(pstrCompanyCodes, "Y");
+					this._biz.CreateInitial(pstrCompanyCode, "Y");
 					MsgControl.CloseMsg();
 				}
 				else
@@ -656,11 +653,11 @@ namespace master
 					SbMessage.Append("잠시만 기다려 주세요...");
 
 					MsgControl.ShowMsg(SbMessage.ToString());
-					this._biz.CreateInitial(pstrCompanyCodes, "N");
+					this._biz.CreateInitial(pstrCompanyCode, "N");
 					MsgControl.CloseMsg();
 				}
 
-				this.ShowMessage(string.Format("[{0}] 회사의 기초 데이터를 생성하였습니다.", pstrCompanyCodes));
+				this.ShowMessage(string.Format("[{0}] 회사의 기초 데이터를 생성하였습니다.", pstrCompanyCode));
 			}
 			catch(Exception ex)
 			{
