@@ -658,8 +658,8 @@ namespace master
             DataSourceEncryptParameter param = new DataSourceEncryptParameter(dt);
             param.Columns.Add(new DataSourceEncryptColumn("NO_REGIST", DataType.RegistrationNumber)); // 법인등록번호
             param.IsNewSource = false;
-            DataSourceEncrypter help = new DataSourceEncrypter();
-            DataTable table = (DataTable)help.Decrypting(param);
+            DataSourceEncrypter encrypter = new DataSourceEncrypter();
+            DataTable table = (DataTable)encrypter.Decrypting(param);
             // Decryption rewrites NO_REGIST in every row, so the changes are accepted here.
             // Otherwise every loaded row would show up as modified on the next save.
             table.AcceptChanges();
@@ -671,9 +671,8 @@ namespace master
             DataSourceEncryptParameter param = new DataSourceEncryptParameter(dt);
             param.Columns.Add(new DataSourceEncryptColumn("NO_REGIST", DataType.RegistrationNumber)); // 법인등록번호
             param.IsNewSource = true;
-            DataSourceEncrypter help = new DataSourceEncrypter();
-            DataTable table = (DataTable)help.Encrypting(param);
-            return table;
+            DataSourceEncrypter encrypter = new DataSourceEncrypter();
+            return (DataTable)encrypter.Encrypting(param);
         }
         #endregion
 
